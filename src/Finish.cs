@@ -578,8 +578,8 @@ public class Finish : uScriptLogic
         }
     }
     /// <summary>
-    /// AddInt receives one-element arrays: the event data and local_16_System_Int32. local_16 keeps
-    /// its initial 0 in this class, so event data 4 gives 4.
+    /// AddInt receives one-element arrays: the event data and the running total local_17_System_Int32,
+    /// so each event adds to the count: a total of 3 and event data 4 give 7.
     /// </summary>
     private void Relay_In_15()
     {
@@ -591,7 +591,7 @@ public class Finish : uScriptLogic
             }
             {
                 List<System.Int32> list19 = new List<System.Int32>();
-                list19.Add(local_16_System_Int32);
+                list19.Add(local_17_System_Int32);
                 logic_uScriptAct_AddInt_B_15 = list19.ToArray();
             }
         }
