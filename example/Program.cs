@@ -69,7 +69,7 @@ public static class Program
         Run(2.5f);
         player.transform.rotation = Quaternion.LookRotation(new Vector3(1f, 0f, 1f));
         Run(0.1f);
-        Console.WriteLine("The player turns; the compass reads " + compass.transform.eulerAngles + ".");
+        Console.WriteLine("The player turns to the north-east; the compass reads " + compass.transform.eulerAngles.y.ToString("F0") + " degrees.");
         Console.WriteLine("The map button is held.");
         mapButton.SendMessage("OnMouseDown");
         Run(0.1f);
