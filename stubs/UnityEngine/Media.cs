@@ -83,11 +83,6 @@ namespace UnityEngine
             }
         }
 
-        public bool isPlaying
-        {
-            get { return m_Playing != null; }
-        }
-
         public bool IsPlaying(string name)
         {
             return m_Playing == name;
