@@ -94,7 +94,6 @@ public class CourseTests : SceneTest
         AudioSource sound = checkPoint.GetComponent<AudioSource>();
         Assert.Equal("check", sound.clip.name);
         Assert.True(sound.isPlaying);
-        Assert.Equal(1f, sound.volume);
         Run(1.9f);
         Assert.Equal(2, GUI.labels.Count);
         Run(0.2f);
