@@ -152,20 +152,12 @@ public class uScriptAct_PlaySound : uScriptLogic
 
     public void Stop(AudioClip audioClip, GameObject[] target, float volume, bool loop)
     {
-        foreach (GameObject gameObject in Targets(target))
-        {
-            AudioSource source = gameObject.GetComponent<AudioSource>();
-            if (source != null) source.Stop();
-        }
+        foreach (AudioSource source in Sources(target)) source.Stop();
     }
 
     public void UpdateVolume(AudioClip audioClip, GameObject[] target, float volume, bool loop)
     {
-        foreach (GameObject gameObject in Targets(target))
-        {
-            AudioSource source = gameObject.GetComponent<AudioSource>();
-            if (source != null) source.volume = volume;
-        }
+        foreach (AudioSource source in Sources(target)) source.volume = volume;
     }
 
     /// <summary>
@@ -181,6 +173,18 @@ public class uScriptAct_PlaySound : uScriptLogic
     private IEnumerable<GameObject> Targets(GameObject[] target)
     {
         return Array.FindAll(target.Length == 0 ? new[] { m_Parent } : target, gameObject => gameObject != null);
+    }
+
+    /// <summary>
+    /// The AudioSources that the targets already have.
+    /// </summary>
+    private IEnumerable<AudioSource> Sources(GameObject[] target)
+    {
+        foreach (GameObject gameObject in Targets(target))
+        {
+            AudioSource source = gameObject.GetComponent<AudioSource>();
+            if (source != null) yield return source;
+        }
     }
 }
 
