@@ -10,15 +10,16 @@ public static class Program
 {
     private static readonly List<string> s_Shown = new List<string>();
     private static int s_Level = -1;
-    private static bool s_Camera2;
+    private static Camera s_Camera2;
+    private static bool s_Camera2On;
     private static GameObject s_Animal;
     private static GameObject s_Hare;
 
     public static void Main()
     {
         new GameObject("Master").AddComponent<uScript_MasterComponent>();
-        GameObject camera1 = Camera("Camera1", true);
-        GameObject camera2 = Camera("Camera2", false);
+        Camera("Camera1", true);
+        s_Camera2 = Camera("Camera2", false).GetComponent<Camera>();
         foreach (string button in new[] { "forest", "lake", "mountains", "play", "exit", "site" }) new GameObject(button);
         new GameObject("Main menu").AddComponent<Menu1_Component>();
         GameObject back = new GameObject("Back");
@@ -92,7 +93,7 @@ public static class Program
         Console.WriteLine("\"exit\" is pressed.");
         GameObject.Find("exit").SendMessage("OnMouseDown");
         Run(0.1f);
-        Console.WriteLine("Camera2 on: " + camera2.GetComponent<Camera>().enabled + "; opened: " + Application.openedURL + "; quit: " + Application.quitCalled + ".");
+        Console.WriteLine("Camera2 on: " + s_Camera2.enabled + "; opened: " + Application.openedURL + "; quit: " + Application.quitCalled + ".");
     }
 
     /// <summary>
@@ -113,8 +114,8 @@ public static class Program
             }
             if (Application.requestedLevel != s_Level) Console.WriteLine("  asks for level " + Application.requestedLevel);
             s_Level = Application.requestedLevel;
-            if (GameObject.Find("Camera2").GetComponent<Camera>().enabled != s_Camera2) Console.WriteLine("  switches to Camera2");
-            s_Camera2 = GameObject.Find("Camera2").GetComponent<Camera>().enabled;
+            if (s_Camera2.enabled != s_Camera2On) Console.WriteLine("  switches to Camera2");
+            s_Camera2On = s_Camera2.enabled;
             if (Math.Round(Time.time / Time.deltaTime) % 50 == 0) Console.WriteLine("  at " + Time.time.ToString("F0") + " s the wolf is at " + s_Animal.transform.position + ", the hare at " + s_Hare.transform.position);
         }
     }
