@@ -3,7 +3,6 @@
 // and physics would, and prints what the game shows and asks for.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using UnityEngine;
 
 public static class Program
