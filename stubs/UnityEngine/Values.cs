@@ -221,11 +221,4 @@ namespace UnityEngine
         MiddleCenter = 4,
         LowerCenter = 7
     }
-
-    /// <summary>
-    /// Empty: Animal.cs names it in a using alias, and nothing calls it.
-    /// </summary>
-    public static class Random
-    {
-    }
 }
