@@ -48,7 +48,7 @@ public class Animal : uScriptLogic
     
     private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_1 = UnityEngine.WrapMode.Loop;
     
-    private System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_1 = (bool)(true);
+    private System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_1 = true;
     
     private System.Boolean logic_uScriptAct_PlayAnimation_Out_1 = true;
 
@@ -68,13 +68,13 @@ public class Animal : uScriptLogic
 
     private GameObject logic_uScriptCon_CompareGameObjects_B_6;
 
-    private System.Boolean logic_uScriptCon_CompareGameObjects_CompareByTag_6 = (bool)(false);
+    private System.Boolean logic_uScriptCon_CompareGameObjects_CompareByTag_6 = false;
 
-    private System.Boolean logic_uScriptCon_CompareGameObjects_CompareByName_6 = (bool)(false);
+    private System.Boolean logic_uScriptCon_CompareGameObjects_CompareByName_6 = false;
 
     private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_6 = new uScriptCon_CompareGameObjects( );
 
-    private System.Boolean logic_uScriptCon_CompareGameObjects_ReportNull_6 = (bool)(true);
+    private System.Boolean logic_uScriptCon_CompareGameObjects_ReportNull_6 = true;
 
     private System.Boolean logic_uScriptCon_CompareGameObjects_Same_6 = true;
 
@@ -86,9 +86,9 @@ public class Animal : uScriptLogic
 
     private UnityEngine.GameObject[] logic_uScriptAct_LookAt_Target_7 = new UnityEngine.GameObject[] {};
 
-    private System.Object logic_uScriptAct_LookAt_Focus_7 = (System.String.Empty as object);
+    private System.Object logic_uScriptAct_LookAt_Focus_7 = System.String.Empty;
 
-    private System.Single logic_uScriptAct_LookAt_time_7 = (float)(0.5);
+    private System.Single logic_uScriptAct_LookAt_time_7 = 0.5f;
 
     private System.Boolean logic_uScriptAct_LookAt_Out_7 = true;
 
@@ -100,9 +100,9 @@ public class Animal : uScriptLogic
 
     private System.String logic_uScriptAct_PlayAnimation_Animation_8 = "Attack";
 
-    private System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_8 = (float)(1);
+    private System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_8 = 1f;
 
-    private System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_8 = (bool)(true);
+    private System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_8 = true;
 
     private System.Boolean logic_uScriptAct_PlayAnimation_Out_8 = true;
 
@@ -114,7 +114,7 @@ public class Animal : uScriptLogic
 
     private System.String logic_uScriptAct_PrintText_Text_9 = "Be occurate with wild animals";
 
-    private System.Int32 logic_uScriptAct_PrintText_FontSize_9 = (int)(25);
+    private System.Int32 logic_uScriptAct_PrintText_FontSize_9 = 25;
 
     private UnityEngine.Color logic_uScriptAct_PrintText_FontColor_9 = UnityEngine.Color.black;
 
@@ -122,7 +122,7 @@ public class Animal : uScriptLogic
 
     private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_9 = UnityEngine.TextAnchor.MiddleCenter;
 
-    private System.Int32 logic_uScriptAct_PrintText_EdgePadding_9 = (int)(8);
+    private System.Int32 logic_uScriptAct_PrintText_EdgePadding_9 = 8;
 
     private System.Boolean logic_uScriptAct_PrintText_Out_9 = true;
 
@@ -132,9 +132,9 @@ public class Animal : uScriptLogic
 
     private uScriptAct_LoadLevelByIndex logic_uScriptAct_LoadLevelByIndex_uScriptAct_LoadLevelByIndex_11 = new uScriptAct_LoadLevelByIndex( );
 
-    private System.Boolean logic_uScriptAct_LoadLevelByIndex_destroyOtherObjects_11 = (bool)(true);
+    private System.Boolean logic_uScriptAct_LoadLevelByIndex_destroyOtherObjects_11 = true;
 
-    private System.Boolean logic_uScriptAct_LoadLevelByIndex_blockUntilLoaded_11 = (bool)(true);
+    private System.Boolean logic_uScriptAct_LoadLevelByIndex_blockUntilLoaded_11 = true;
 
     private System.Boolean logic_uScriptAct_LoadLevelByIndex_Out_11 = true;
 
@@ -144,9 +144,9 @@ public class Animal : uScriptLogic
 
     private UnityEngine.GameObject[] logic_uScriptAct_LookAt_Target_14 = new UnityEngine.GameObject[] {};
 
-    private System.Object logic_uScriptAct_LookAt_Focus_14 = (System.String.Empty as object);
+    private System.Object logic_uScriptAct_LookAt_Focus_14 = System.String.Empty;
 
-    private System.Single logic_uScriptAct_LookAt_time_14 = (float)(1.0);
+    private System.Single logic_uScriptAct_LookAt_time_14 = 1.0f;
 
     private System.Boolean logic_uScriptAct_LookAt_Out_14 = true;
 
@@ -170,9 +170,9 @@ public class Animal : uScriptLogic
 
     private UnityEngine.GameObject[] logic_uScriptAct_LookAt_Target_16 = new UnityEngine.GameObject[] {};
 
-    private System.Object logic_uScriptAct_LookAt_Focus_16 = (System.String.Empty as object);
+    private System.Object logic_uScriptAct_LookAt_Focus_16 = System.String.Empty;
 
-    private System.Single logic_uScriptAct_LookAt_time_16 = (float)(1.0);
+    private System.Single logic_uScriptAct_LookAt_time_16 = 1.0f;
 
     private System.Boolean logic_uScriptAct_LookAt_Out_16 = true;
 
@@ -192,7 +192,7 @@ public class Animal : uScriptLogic
 
     private UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_23;
 
-    private System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_23 = (bool)(false);
+    private System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_23 = false;
 
     private UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_23;
 
@@ -220,9 +220,9 @@ public class Animal : uScriptLogic
 
     private UnityEngine.GameObject[] logic_uScriptAct_LookAt_Target_19 = new UnityEngine.GameObject[] {};
 
-    private System.Object logic_uScriptAct_LookAt_Focus_19 = (System.String.Empty as object);
+    private System.Object logic_uScriptAct_LookAt_Focus_19 = System.String.Empty;
 
-    private System.Single logic_uScriptAct_LookAt_time_19 = (float)(1);
+    private System.Single logic_uScriptAct_LookAt_time_19 = 1f;
 
     private System.Boolean logic_uScriptAct_LookAt_Out_19 = true;
 
@@ -238,7 +238,7 @@ public class Animal : uScriptLogic
 
     private UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_26;
 
-    private System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_26 = (bool)(false);
+    private System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_26 = false;
 
     private UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_26;
 
@@ -258,7 +258,7 @@ public class Animal : uScriptLogic
 
     private UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_27;
 
-    private System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_27 = (bool)(false);
+    private System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_27 = false;
 
     private UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_27;
 
@@ -282,9 +282,9 @@ public class Animal : uScriptLogic
 
     private UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_30 = new UnityEngine.GameObject[] {};
 
-    private System.Boolean logic_uScriptAct_PlaySound_loop_30 = (bool)(false);
+    private System.Boolean logic_uScriptAct_PlaySound_loop_30 = false;
 
-    private System.Single logic_uScriptAct_PlaySound_volume_30 = (float)(1.0);
+    private System.Single logic_uScriptAct_PlaySound_volume_30 = 1.0f;
 
     private System.Boolean logic_uScriptAct_PlaySound_Out_30 = true;
 
@@ -296,13 +296,13 @@ public class Animal : uScriptLogic
 
     private System.String logic_uScriptAct_PrintText_Text_33 = "Loading...";
 
-    private System.Int32 logic_uScriptAct_PrintText_FontSize_33 = (int)(50);
+    private System.Int32 logic_uScriptAct_PrintText_FontSize_33 = 50;
 
     private UnityEngine.Color logic_uScriptAct_PrintText_FontColor_33 = new UnityEngine.Color(0.25f, 0.5344828f, 1f, 1f);
 
     private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_33 = UnityEngine.TextAnchor.MiddleCenter;
 
-    private System.Int32 logic_uScriptAct_PrintText_EdgePadding_33 = (int)(8);
+    private System.Int32 logic_uScriptAct_PrintText_EdgePadding_33 = 8;
 
     private System.Boolean logic_uScriptAct_PrintText_Out_33 = true;
 
@@ -419,29 +419,29 @@ public class Animal : uScriptLogic
         SyncEventListeners();
         // The *_previous copies only track the last value seen. No code here acts when they
         // change.
-        if ((PlayerPrefab_previous as GameObject) != PlayerPrefab || !m_RegisteredForEvents)
+        if (PlayerPrefab_previous != PlayerPrefab || !m_RegisteredForEvents)
         {
             PlayerPrefab_previous = PlayerPrefab;
             
         }
         
-        if ((local_5_UnityEngine_GameObject_previous as GameObject) != local_5_UnityEngine_GameObject || !m_RegisteredForEvents)
+        if (local_5_UnityEngine_GameObject_previous != local_5_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
             local_5_UnityEngine_GameObject_previous = local_5_UnityEngine_GameObject;
             
         }
 
-        if ((First_previous as GameObject) != First || !m_RegisteredForEvents)
+        if (First_previous != First || !m_RegisteredForEvents)
         {
             First_previous = First;
         }
 
-        if ((Second_previous as GameObject) != Second || !m_RegisteredForEvents)
+        if (Second_previous != Second || !m_RegisteredForEvents)
         {
             Second_previous = Second;
         }
 
-        if ((Third_previous as GameObject) != Third || !m_RegisteredForEvents)
+        if (Third_previous != Third || !m_RegisteredForEvents)
         {
             Third_previous = Third;
         }
@@ -500,27 +500,27 @@ public class Animal : uScriptLogic
     private void RegisterForUnityHooks()
     {
         SyncEventListeners();
-        if ((PlayerPrefab_previous as GameObject) != PlayerPrefab || !m_RegisteredForEvents)
+        if (PlayerPrefab_previous != PlayerPrefab || !m_RegisteredForEvents)
         {
             PlayerPrefab_previous = PlayerPrefab;
         }
 
-        if ((local_5_UnityEngine_GameObject_previous as GameObject) != local_5_UnityEngine_GameObject || !m_RegisteredForEvents)
+        if (local_5_UnityEngine_GameObject_previous != local_5_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
             local_5_UnityEngine_GameObject_previous = local_5_UnityEngine_GameObject;
         }
 
-        if ((First_previous as GameObject) != First || !m_RegisteredForEvents)
+        if (First_previous != First || !m_RegisteredForEvents)
         {
             First_previous = First;
         }
 
-        if ((Second_previous as GameObject) != Second || !m_RegisteredForEvents)
+        if (Second_previous != Second || !m_RegisteredForEvents)
         {
             Second_previous = Second;
         }
 
-        if ((Third_previous as GameObject) != Third || !m_RegisteredForEvents)
+        if (Third_previous != Third || !m_RegisteredForEvents)
         {
             Third_previous = Third;
         }
@@ -632,7 +632,7 @@ public class Animal : uScriptLogic
         // Of the three trigger events, only entering leads on to the player check. Exit and stay
         // just record the object.
         local_5_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_3;
-        if ((local_5_UnityEngine_GameObject_previous as GameObject) != local_5_UnityEngine_GameObject || !m_RegisteredForEvents)
+        if (local_5_UnityEngine_GameObject_previous != local_5_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
             local_5_UnityEngine_GameObject_previous = local_5_UnityEngine_GameObject;
         }
@@ -649,7 +649,7 @@ public class Animal : uScriptLogic
     private void Relay_OnExitTrigger_3()
     {
         local_5_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_3;
-        if ((local_5_UnityEngine_GameObject_previous as GameObject) != local_5_UnityEngine_GameObject || !m_RegisteredForEvents)
+        if (local_5_UnityEngine_GameObject_previous != local_5_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
             local_5_UnityEngine_GameObject_previous = local_5_UnityEngine_GameObject;
         }
@@ -665,7 +665,7 @@ public class Animal : uScriptLogic
     private void Relay_WhileInsideTrigger_3()
     {
         local_5_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_3;
-        if ((local_5_UnityEngine_GameObject_previous as GameObject) != local_5_UnityEngine_GameObject || !m_RegisteredForEvents)
+        if (local_5_UnityEngine_GameObject_previous != local_5_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
             local_5_UnityEngine_GameObject_previous = local_5_UnityEngine_GameObject;
         }
@@ -717,13 +717,13 @@ public class Animal : uScriptLogic
     /// </summary>
     private void Relay_In_6()
     {
-        if ((local_5_UnityEngine_GameObject_previous as GameObject) != local_5_UnityEngine_GameObject || !m_RegisteredForEvents)
+        if (local_5_UnityEngine_GameObject_previous != local_5_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
             local_5_UnityEngine_GameObject_previous = local_5_UnityEngine_GameObject;
         }
 
         logic_uScriptCon_CompareGameObjects_A_6 = local_5_UnityEngine_GameObject;
-        if ((PlayerPrefab_previous as GameObject) != PlayerPrefab || !m_RegisteredForEvents)
+        if (PlayerPrefab_previous != PlayerPrefab || !m_RegisteredForEvents)
         {
             PlayerPrefab_previous = PlayerPrefab;
         }
@@ -745,7 +745,7 @@ public class Animal : uScriptLogic
         ListLogic_uScriptAct_LookAt_Target_7.Add(owner_Connection_2);
         logic_uScriptAct_LookAt_Target_7 = ListLogic_uScriptAct_LookAt_Target_7.ToArray();
 
-        if ((PlayerPrefab_previous as GameObject) != PlayerPrefab || !m_RegisteredForEvents)
+        if (PlayerPrefab_previous != PlayerPrefab || !m_RegisteredForEvents)
         {
             PlayerPrefab_previous = PlayerPrefab;
         }
@@ -1006,7 +1006,7 @@ public class Animal : uScriptLogic
     /// </summary>
     private void Relay_In_23()
     {
-        if ((First_previous as GameObject) != First || !m_RegisteredForEvents)
+        if (First_previous != First || !m_RegisteredForEvents)
         {
             First_previous = First;
         }
@@ -1026,7 +1026,7 @@ public class Animal : uScriptLogic
 
     private void Relay_In_26()
     {
-        if ((Second_previous as GameObject) != Second || !m_RegisteredForEvents)
+        if (Second_previous != Second || !m_RegisteredForEvents)
         {
             Second_previous = Second;
         }
@@ -1044,7 +1044,7 @@ public class Animal : uScriptLogic
 
     private void Relay_In_27()
     {
-        if ((Third_previous as GameObject) != Third || !m_RegisteredForEvents)
+        if (Third_previous != Third || !m_RegisteredForEvents)
         {
             Third_previous = Third;
         }

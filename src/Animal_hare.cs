@@ -69,15 +69,15 @@ public class Animal_hare
          /// <summary>
          /// Position of First. Relay_In_5 refreshes it before each leg toward First.
          /// </summary>
-         private UnityEngine.Vector3 local_11_UnityEngine_Vector3 = new UnityEngine.Vector3( (float)(0), (float)(0), (float)(0) );
+         private UnityEngine.Vector3 local_11_UnityEngine_Vector3 = new UnityEngine.Vector3( 0f, 0f, 0f );
          /// <summary>
          /// Position of Third. Relay_In_9 refreshes it before each leg toward Third.
          /// </summary>
-         private UnityEngine.Vector3 local_18_UnityEngine_Vector3 = new UnityEngine.Vector3( (float)(0), (float)(0), (float)(0) );
+         private UnityEngine.Vector3 local_18_UnityEngine_Vector3 = new UnityEngine.Vector3( 0f, 0f, 0f );
          /// <summary>
          /// Position of Second. Relay_In_4 refreshes it before each leg toward Second.
          /// </summary>
-         private UnityEngine.Vector3 local_7_UnityEngine_Vector3 = new UnityEngine.Vector3( (float)(0), (float)(0), (float)(0) );
+         private UnityEngine.Vector3 local_7_UnityEngine_Vector3 = new UnityEngine.Vector3( 0f, 0f, 0f );
      private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_0 = new uScriptAct_MoveToLocationFixed( );
      private UnityEngine.GameObject[] logic_uScriptAct_MoveToLocationFixed_targetArray_0 = new UnityEngine.GameObject[] {};
      private UnityEngine.Vector3 logic_uScriptAct_MoveToLocationFixed_location_0 = default(UnityEngine.Vector3);
@@ -90,7 +90,7 @@ public class Animal_hare
      /// Turn time for the look-at action. The move does not wait for it, because Relay_In_1 starts
      /// the move as soon as Out is true.
      /// </summary>
-     private float logic_uScriptAct_LookAt_time_1 = (float)0.3;
+     private float logic_uScriptAct_LookAt_time_1 = 0.3f;
      private bool logic_uScriptAct_LookAt_Out_1 = true;
      private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_4 = new uScriptAct_GetPositionAndRotation( );
      private bool logic_uScriptAct_GetPositionAndRotation_Out_4 = true;
@@ -99,7 +99,7 @@ public class Animal_hare
      private uScriptAct_LookAt logic_uScriptAct_LookAt_uScriptAct_LookAt_6 = new uScriptAct_LookAt( );
      private UnityEngine.GameObject[] logic_uScriptAct_LookAt_Target_6 = new UnityEngine.GameObject[] {};
      private System.Object logic_uScriptAct_LookAt_Focus_6 = "";
-     private float logic_uScriptAct_LookAt_time_6 = (float)0.3;
+     private float logic_uScriptAct_LookAt_time_6 = 0.3f;
      private bool logic_uScriptAct_LookAt_Out_6 = true;
      private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_9 = new uScriptAct_GetPositionAndRotation( );
      private bool logic_uScriptAct_GetPositionAndRotation_Out_9 = true;
@@ -110,9 +110,9 @@ public class Animal_hare
      /// other clips, so it keeps running for the whole walk.
      /// </summary>
      private System.String logic_uScriptAct_PlayAnimation_Animation_10 = "Take 001";
-     private System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_10 = (float)1;
+     private System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_10 = 1f;
      private UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_10 = UnityEngine.WrapMode.Loop;
-     private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_10 = (bool)true;
+     private bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_10 = true;
      private bool logic_uScriptAct_PlayAnimation_Out_10 = true;
      private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_14 = new uScriptAct_MoveToLocationFixed( );
      private UnityEngine.GameObject[] logic_uScriptAct_MoveToLocationFixed_targetArray_14 = new UnityEngine.GameObject[] {};
@@ -122,7 +122,7 @@ public class Animal_hare
      private uScriptAct_LookAt logic_uScriptAct_LookAt_uScriptAct_LookAt_15 = new uScriptAct_LookAt( );
      private UnityEngine.GameObject[] logic_uScriptAct_LookAt_Target_15 = new UnityEngine.GameObject[] {};
      private System.Object logic_uScriptAct_LookAt_Focus_15 = "";
-     private float logic_uScriptAct_LookAt_time_15 = (float)0.3;
+     private float logic_uScriptAct_LookAt_time_15 = 0.3f;
      private bool logic_uScriptAct_LookAt_Out_15 = true;
      private uScriptAct_MoveToLocationFixed logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_16 = new uScriptAct_MoveToLocationFixed( );
      private UnityEngine.GameObject[] logic_uScriptAct_MoveToLocationFixed_targetArray_16 = new UnityEngine.GameObject[] {};
@@ -331,7 +331,7 @@ logic_uScriptAct_MoveToLocationFixed_location_0 = this.local_7_UnityEngine_Vecto
 	
 }
 {
-logic_uScriptAct_MoveToLocationFixed_speed_0 = (float)(Move_Speed);
+logic_uScriptAct_MoveToLocationFixed_speed_0 = Move_Speed;
 }
 logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_0.In(logic_uScriptAct_MoveToLocationFixed_targetArray_0, logic_uScriptAct_MoveToLocationFixed_location_0, logic_uScriptAct_MoveToLocationFixed_asOffset_0, logic_uScriptAct_MoveToLocationFixed_speed_0);
 
@@ -353,7 +353,7 @@ logic_uScriptAct_MoveToLocationFixed_location_0 = this.local_7_UnityEngine_Vecto
 	
 }
 {
-logic_uScriptAct_MoveToLocationFixed_speed_0 = (float)(Move_Speed);
+logic_uScriptAct_MoveToLocationFixed_speed_0 = Move_Speed;
 }
 logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_0.Cancel(logic_uScriptAct_MoveToLocationFixed_targetArray_0, logic_uScriptAct_MoveToLocationFixed_location_0, logic_uScriptAct_MoveToLocationFixed_asOffset_0, logic_uScriptAct_MoveToLocationFixed_speed_0);
 
@@ -530,7 +530,7 @@ logic_uScriptAct_MoveToLocationFixed_location_14 = this.local_18_UnityEngine_Vec
 	
 }
 {
-logic_uScriptAct_MoveToLocationFixed_speed_14 = (float)(Move_Speed);
+logic_uScriptAct_MoveToLocationFixed_speed_14 = Move_Speed;
 }
 logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_14.In(logic_uScriptAct_MoveToLocationFixed_targetArray_14, logic_uScriptAct_MoveToLocationFixed_location_14, logic_uScriptAct_MoveToLocationFixed_asOffset_14, logic_uScriptAct_MoveToLocationFixed_speed_14);
 
@@ -552,7 +552,7 @@ logic_uScriptAct_MoveToLocationFixed_location_14 = this.local_18_UnityEngine_Vec
 	
 }
 {
-logic_uScriptAct_MoveToLocationFixed_speed_14 = (float)(Move_Speed);
+logic_uScriptAct_MoveToLocationFixed_speed_14 = Move_Speed;
 }
 logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_14.Cancel(logic_uScriptAct_MoveToLocationFixed_targetArray_14, logic_uScriptAct_MoveToLocationFixed_location_14, logic_uScriptAct_MoveToLocationFixed_asOffset_14, logic_uScriptAct_MoveToLocationFixed_speed_14);
 
@@ -611,7 +611,7 @@ logic_uScriptAct_MoveToLocationFixed_location_16 = this.local_11_UnityEngine_Vec
 	
 }
 {
-logic_uScriptAct_MoveToLocationFixed_speed_16 = (float)(Move_Speed);
+logic_uScriptAct_MoveToLocationFixed_speed_16 = Move_Speed;
 }
 logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_16.In(logic_uScriptAct_MoveToLocationFixed_targetArray_16, logic_uScriptAct_MoveToLocationFixed_location_16, logic_uScriptAct_MoveToLocationFixed_asOffset_16, logic_uScriptAct_MoveToLocationFixed_speed_16);
 
@@ -633,7 +633,7 @@ logic_uScriptAct_MoveToLocationFixed_location_16 = this.local_11_UnityEngine_Vec
 	
 }
 {
-logic_uScriptAct_MoveToLocationFixed_speed_16 = (float)(Move_Speed);
+logic_uScriptAct_MoveToLocationFixed_speed_16 = Move_Speed;
 }
 logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_16.Cancel(logic_uScriptAct_MoveToLocationFixed_targetArray_16, logic_uScriptAct_MoveToLocationFixed_location_16, logic_uScriptAct_MoveToLocationFixed_asOffset_16, logic_uScriptAct_MoveToLocationFixed_speed_16);
 

@@ -24,7 +24,7 @@ public class CheckPoint : uScriptLogic
 	/// sent, so later entries stop at the CompareBool check. Nothing in the shown flow sets it back
 	/// to true.
 	/// </summary>
-	private bool local_13_System_Boolean = (bool)true;
+	private bool local_13_System_Boolean = true;
 	
 	private string local_3_System_String = "Move ahead";
 	
@@ -50,9 +50,9 @@ public class CheckPoint : uScriptLogic
 	
 	private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_0 = null;
 	
-	private bool logic_uScriptCon_CompareGameObjects_CompareByTag_0 = (bool)false;
+	private bool logic_uScriptCon_CompareGameObjects_CompareByTag_0 = false;
 	
-	private bool logic_uScriptCon_CompareGameObjects_CompareByName_0 = (bool)false;
+	private bool logic_uScriptCon_CompareGameObjects_CompareByName_0 = false;
 	
 	private UnityEngine.FontStyle logic_uScriptAct_PrintText_FontStyle_2 = UnityEngine.FontStyle.Normal;
 	
@@ -60,13 +60,13 @@ public class CheckPoint : uScriptLogic
 	
 	private UnityEngine.GameObject logic_uScriptAct_SendCustomEventInt_EventSender_10 = null;
 	
-	private bool logic_uScriptCon_CompareBool_Bool_11 = (bool)false;
+	private bool logic_uScriptCon_CompareBool_Bool_11 = false;
 	
-	private bool logic_uScriptAct_SetBool_Target_12 = (bool)false;
+	private bool logic_uScriptAct_SetBool_Target_12 = false;
 	
 	private UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_14 = default(UnityEngine.AudioClip);
 	
-	private bool logic_uScriptAct_PlaySound_loop_14 = (bool)false;
+	private bool logic_uScriptAct_PlaySound_loop_14 = false;
 	
 	private UnityEngine.AudioClip logic_uScriptAct_LoadAudioClip_audioClip_15 = default(UnityEngine.AudioClip);
 	#endregion
@@ -84,44 +84,44 @@ public class CheckPoint : uScriptLogic
 	#region Actions
 
 	private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_0 = new uScriptCon_CompareGameObjects();
-	private bool logic_uScriptCon_CompareGameObjects_ReportNull_0 = (bool)true;
-	private bool logic_uScriptCon_CompareGameObjects_Same_0 = (bool)true;
-	private bool logic_uScriptCon_CompareGameObjects_Different_0 = (bool)true;
+	private bool logic_uScriptCon_CompareGameObjects_ReportNull_0 = true;
+	private bool logic_uScriptCon_CompareGameObjects_Same_0 = true;
+	private bool logic_uScriptCon_CompareGameObjects_Different_0 = true;
 	private uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_2 = new uScriptAct_PrintText();
 	private string logic_uScriptAct_PrintText_Text_2 = "";
-	private int logic_uScriptAct_PrintText_FontSize_2 = (int)25;
+	private int logic_uScriptAct_PrintText_FontSize_2 = 25;
 	private UnityEngine.Color logic_uScriptAct_PrintText_FontColor_2 = UnityEngine.Color.black;
 	private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_2 = UnityEngine.TextAnchor.UpperCenter;
-	private int logic_uScriptAct_PrintText_EdgePadding_2 = (int)8;
-	private float logic_uScriptAct_PrintText_time_2 = (float)2;
+	private int logic_uScriptAct_PrintText_EdgePadding_2 = 8;
+	private float logic_uScriptAct_PrintText_time_2 = 2f;
 	private bool logic_uScriptAct_PrintText_Out_2 = true;
 	private uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_8 = new uScriptAct_PrintText();
 	private string logic_uScriptAct_PrintText_Text_8 = "";
-	private int logic_uScriptAct_PrintText_FontSize_8 = (int)25;
+	private int logic_uScriptAct_PrintText_FontSize_8 = 25;
 	private UnityEngine.Color logic_uScriptAct_PrintText_FontColor_8 = UnityEngine.Color.black;
 	private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_8 = UnityEngine.TextAnchor.MiddleCenter;
-	private int logic_uScriptAct_PrintText_EdgePadding_8 = (int)8;
-	private float logic_uScriptAct_PrintText_time_8 = (float)2;
+	private int logic_uScriptAct_PrintText_EdgePadding_8 = 8;
+	private float logic_uScriptAct_PrintText_time_8 = 2f;
 	private bool logic_uScriptAct_PrintText_Out_8 = true;
 	private uScriptAct_SendCustomEventInt logic_uScriptAct_SendCustomEventInt_uScriptAct_SendCustomEventInt_10 = new uScriptAct_SendCustomEventInt( );
 	private string logic_uScriptAct_SendCustomEventInt_EventName_10 = "CheckPointPassed";
-	private int logic_uScriptAct_SendCustomEventInt_EventValue_10 = (int)1;
+	private int logic_uScriptAct_SendCustomEventInt_EventValue_10 = 1;
 	private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventInt_sendGroup_10 = uScriptCustomEvent.SendGroup.All;
 	private bool logic_uScriptAct_SendCustomEventInt_Out_10 = true;
 	private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_11 = new uScriptCon_CompareBool();
-	private bool logic_uScriptCon_CompareBool_True_11 = (bool)true;
-	private bool logic_uScriptCon_CompareBool_False_11 = (bool)true;
+	private bool logic_uScriptCon_CompareBool_True_11 = true;
+	private bool logic_uScriptCon_CompareBool_False_11 = true;
 	private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_12 = new uScriptAct_SetBool( );
 	private bool logic_uScriptAct_SetBool_Out_12 = true;
-	private bool logic_uScriptAct_SetBool_SetTrue_12 = (bool)true;
-	private bool logic_uScriptAct_SetBool_SetFalse_12 = (bool)true;
+	private bool logic_uScriptAct_SetBool_SetTrue_12 = true;
+	private bool logic_uScriptAct_SetBool_SetFalse_12 = true;
 	private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_14 = new uScriptAct_PlaySound();
 	private UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_14 = new UnityEngine.GameObject[] {};
 	/// <summary>
 	/// Passed to PlaySound as-is. Any clamping of a value above 1 happens inside that action, not
 	/// here.
 	/// </summary>
-	private float logic_uScriptAct_PlaySound_volume_14 = (float)2;
+	private float logic_uScriptAct_PlaySound_volume_14 = 2f;
 	private bool logic_uScriptAct_PlaySound_Out_14 = true;
 	private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_15 = new uScriptAct_LoadAudioClip( );
 	/// <summary>
@@ -232,7 +232,7 @@ public class CheckPoint : uScriptLogic
 				uScript_Triggers script_Add_Connection_7 = owner_Connection_7.GetComponent<uScript_Triggers>();
 				if ( null == script_Add_Connection_7 )
 				{
-					script_Add_Connection_7 = owner_Connection_7.AddComponent<uScript_Triggers>() as uScript_Triggers;
+					script_Add_Connection_7 = owner_Connection_7.AddComponent<uScript_Triggers>();
 				}
 				if ( null != script_Add_Connection_7 )
 				{
@@ -243,7 +243,7 @@ public class CheckPoint : uScriptLogic
 				uScript_Triggers script_Connection_7 = owner_Connection_7.GetComponent<uScript_Triggers>();
 				if ( null == script_Connection_7 )
 				{
-					script_Connection_7 = owner_Connection_7.AddComponent<uScript_Triggers>() as uScript_Triggers;
+					script_Connection_7 = owner_Connection_7.AddComponent<uScript_Triggers>();
 				} 
 				if ( null != script_Connection_7 )
 				{
@@ -279,7 +279,7 @@ public class CheckPoint : uScriptLogic
 			uScript_Triggers script_Add_Connection_7 = owner_Connection_7.GetComponent<uScript_Triggers>();
 			if ( null == script_Add_Connection_7 )
 			{
-				script_Add_Connection_7 = owner_Connection_7.AddComponent<uScript_Triggers>() as uScript_Triggers;
+				script_Add_Connection_7 = owner_Connection_7.AddComponent<uScript_Triggers>();
 			}
 			if ( null != script_Add_Connection_7 )
 			{
@@ -288,7 +288,7 @@ public class CheckPoint : uScriptLogic
 			uScript_Triggers script_Connection_7 = owner_Connection_7.GetComponent<uScript_Triggers>();
 			if ( null == script_Connection_7 )
 			{
-				script_Connection_7 = owner_Connection_7.AddComponent<uScript_Triggers>() as uScript_Triggers;
+				script_Connection_7 = owner_Connection_7.AddComponent<uScript_Triggers>();
 			} 
 			if ( null != script_Connection_7 )
 			{

@@ -16,7 +16,7 @@ public class Compass : uScriptLogic
 	/// <summary>
 	/// False reads the player's world rotation rather than its local one.
 	/// </summary>
-	private bool logic_uScriptAct_GetPositionAndRotation_GetLocal_1 = (bool) false;
+	private bool logic_uScriptAct_GetPositionAndRotation_GetLocal_1 = false;
 	private UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_1;
 	private UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_1;
 	private UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_1;
@@ -35,7 +35,7 @@ public class Compass : uScriptLogic
 	/// <summary>
 	/// False replaces the owner's rotation instead of adding to it.
 	/// </summary>
-	private bool logic_uScriptAct_SetGameObjectRotationQ_AsOffset_4 = (bool) false;
+	private bool logic_uScriptAct_SetGameObjectRotationQ_AsOffset_4 = false;
 	private uScriptAct_SetGameObjectRotationQ logic_uScriptAct_SetGameObjectRotationQ_uScriptAct_SetGameObjectRotationQ_4 = new uScriptAct_SetGameObjectRotationQ( );
 	private bool logic_uScriptAct_SetGameObjectRotationQ_Out_4 = true;
 	

@@ -26,7 +26,7 @@ public class Finish : uScriptLogic
     /// This is the build index of the level loaded when the finish timer elapses. The default of 0
     /// loads the first level in the build.
     /// </summary>
-    public int Next_Level = (int)0;
+    public int Next_Level = 0;
     public UnityEngine.GameObject Player = default(UnityEngine.GameObject);
     /// <summary>
     /// This color is copied into labels 5, 6 and 14 every time they are shown or hidden. The
@@ -36,55 +36,55 @@ public class Finish : uScriptLogic
     private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_2 = new uScriptCon_CompareGameObjects();
     private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_2 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_2 = default(UnityEngine.GameObject);
-    private System.Boolean logic_uScriptCon_CompareGameObjects_CompareByTag_2 = (bool)false;
-    private System.Boolean logic_uScriptCon_CompareGameObjects_CompareByName_2 = (bool)false;
-    private System.Boolean logic_uScriptCon_CompareGameObjects_ReportNull_2 = (bool)true;
+    private System.Boolean logic_uScriptCon_CompareGameObjects_CompareByTag_2 = false;
+    private System.Boolean logic_uScriptCon_CompareGameObjects_CompareByName_2 = false;
+    private System.Boolean logic_uScriptCon_CompareGameObjects_ReportNull_2 = true;
     private System.Boolean logic_uScriptCon_CompareGameObjects_Same_2 = true;
     private System.Boolean logic_uScriptCon_CompareGameObjects_Different_2 = true;
     private uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_5 = new uScriptAct_PrintText( );
-    private System.String logic_uScriptAct_PrintText_Text_5 = (string)"Congrats you finish distance!";
-    private System.Int32 logic_uScriptAct_PrintText_FontSize_5 = (int)25;
+    private System.String logic_uScriptAct_PrintText_Text_5 = "Congrats you finish distance!";
+    private System.Int32 logic_uScriptAct_PrintText_FontSize_5 = 25;
     private UnityEngine.FontStyle logic_uScriptAct_PrintText_FontStyle_5 = default(UnityEngine.FontStyle);
 
     private UnityEngine.Color logic_uScriptAct_PrintText_FontColor_5 = UnityEngine.Color.black;
-    private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_5 = (UnityEngine.TextAnchor)UnityEngine.TextAnchor.UpperCenter;
-    private System.Int32 logic_uScriptAct_PrintText_EdgePadding_5 = (int)8;
-    private System.Single logic_uScriptAct_PrintText_time_5 = (float)0f;
+    private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_5 = UnityEngine.TextAnchor.UpperCenter;
+    private System.Int32 logic_uScriptAct_PrintText_EdgePadding_5 = 8;
+    private System.Single logic_uScriptAct_PrintText_time_5 = 0f;
     private System.Boolean logic_uScriptAct_PrintText_Out_5 = true;
     private uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_6 = new uScriptAct_PrintText( );
-    private System.String logic_uScriptAct_PrintText_Text_6 = (string)"Checkpoints passed: ";
-    private System.Int32 logic_uScriptAct_PrintText_FontSize_6 = (int)25;
+    private System.String logic_uScriptAct_PrintText_Text_6 = "Checkpoints passed: ";
+    private System.Int32 logic_uScriptAct_PrintText_FontSize_6 = 25;
     private UnityEngine.FontStyle logic_uScriptAct_PrintText_FontStyle_6 = default(UnityEngine.FontStyle);
 
     private UnityEngine.Color logic_uScriptAct_PrintText_FontColor_6 = UnityEngine.Color.black;
-    private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_6 = (UnityEngine.TextAnchor)UnityEngine.TextAnchor.MiddleCenter;
-    private System.Int32 logic_uScriptAct_PrintText_EdgePadding_6 = (int)8;
-    private System.Single logic_uScriptAct_PrintText_time_6 = (float)0f;
+    private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_6 = UnityEngine.TextAnchor.MiddleCenter;
+    private System.Int32 logic_uScriptAct_PrintText_EdgePadding_6 = 8;
+    private System.Single logic_uScriptAct_PrintText_time_6 = 0f;
     private System.Boolean logic_uScriptAct_PrintText_Out_6 = true;
     private uScriptAct_LoadLevelByIndex logic_uScriptAct_LoadLevelByIndex_uScriptAct_LoadLevelByIndex_8 = new uScriptAct_LoadLevelByIndex( );
-    private System.Int32 logic_uScriptAct_LoadLevelByIndex_index_8 = (int)0;
-    private System.Boolean logic_uScriptAct_LoadLevelByIndex_destroyOtherObjects_8 = (bool)true;
-    private System.Boolean logic_uScriptAct_LoadLevelByIndex_blockUntilLoaded_8 = (bool)true;
+    private System.Int32 logic_uScriptAct_LoadLevelByIndex_index_8 = 0;
+    private System.Boolean logic_uScriptAct_LoadLevelByIndex_destroyOtherObjects_8 = true;
+    private System.Boolean logic_uScriptAct_LoadLevelByIndex_blockUntilLoaded_8 = true;
     private System.Boolean logic_uScriptAct_LoadLevelByIndex_Out_8 = true;
-    private System.Int32 local_12_System_Int32 = (int)0;
-    private System.Int32 local_16_System_Int32 = (int)0;
-    private System.Int32 local_17_System_Int32 = (int)0;
+    private System.Int32 local_12_System_Int32 = 0;
+    private System.Int32 local_16_System_Int32 = 0;
+    private System.Int32 local_17_System_Int32 = 0;
     private uScriptAct_IntToString logic_uScriptAct_IntToString_uScriptAct_IntToString_11 = new uScriptAct_IntToString( );
-    private System.Int32 logic_uScriptAct_IntToString_Target_11 = (int)0;
+    private System.Int32 logic_uScriptAct_IntToString_Target_11 = 0;
     private uScriptAct_IntToString.FormatType logic_uScriptAct_IntToString_StandardFormat_11 = uScriptAct_IntToString.FormatType.STANDARD;
-    private System.String logic_uScriptAct_IntToString_CustomFormat_11 = (string)"";
-    private System.String logic_uScriptAct_IntToString_CustomCulture_11 = (string)"";
+    private System.String logic_uScriptAct_IntToString_CustomFormat_11 = "";
+    private System.String logic_uScriptAct_IntToString_CustomCulture_11 = "";
     private System.String logic_uScriptAct_IntToString_Result_11 = null;
     private System.Boolean logic_uScriptAct_IntToString_Out_11 = true;
     private uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_14 = new uScriptAct_PrintText( );
-    private System.String logic_uScriptAct_PrintText_Text_14 = (string)"";
-    private System.Int32 logic_uScriptAct_PrintText_FontSize_14 = (int)40;
-    private UnityEngine.FontStyle logic_uScriptAct_PrintText_FontStyle_14 = (UnityEngine.FontStyle)UnityEngine.FontStyle.Bold;
+    private System.String logic_uScriptAct_PrintText_Text_14 = "";
+    private System.Int32 logic_uScriptAct_PrintText_FontSize_14 = 40;
+    private UnityEngine.FontStyle logic_uScriptAct_PrintText_FontStyle_14 = UnityEngine.FontStyle.Bold;
 
     private UnityEngine.Color logic_uScriptAct_PrintText_FontColor_14 = UnityEngine.Color.black;
-    private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_14 = (UnityEngine.TextAnchor)UnityEngine.TextAnchor.LowerCenter;
-    private System.Int32 logic_uScriptAct_PrintText_EdgePadding_14 = (int)8;
-    private System.Single logic_uScriptAct_PrintText_time_14 = (float)0f;
+    private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_14 = UnityEngine.TextAnchor.LowerCenter;
+    private System.Int32 logic_uScriptAct_PrintText_EdgePadding_14 = 8;
+    private System.Single logic_uScriptAct_PrintText_time_14 = 0f;
     private System.Boolean logic_uScriptAct_PrintText_Out_14 = true;
     private System.String local_13_System_String = "";
     private uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_15 = new uScriptAct_AddInt( );
@@ -98,32 +98,32 @@ public class Finish : uScriptLogic
     /// This is the delay in seconds between entering the zone and loading Next_Level. StartOpen is
     /// false, so the gate starts closed.
     /// </summary>
-    private System.Single logic_uScriptCon_TimedGate_Duration_18 = (float)3;
-    private System.Boolean logic_uScriptCon_TimedGate_StartOpen_18 = (bool)false;
-    private System.Boolean logic_uScriptCon_TimedGate_TooSoon_18 = (bool)true;
+    private System.Single logic_uScriptCon_TimedGate_Duration_18 = 3f;
+    private System.Boolean logic_uScriptCon_TimedGate_StartOpen_18 = false;
+    private System.Boolean logic_uScriptCon_TimedGate_TooSoon_18 = true;
     private uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_19 = new uScriptAct_PrintText( );
-    private System.String logic_uScriptAct_PrintText_Text_19 = (string)"Loading...";
-    private System.Int32 logic_uScriptAct_PrintText_FontSize_19 = (int)50;
+    private System.String logic_uScriptAct_PrintText_Text_19 = "Loading...";
+    private System.Int32 logic_uScriptAct_PrintText_FontSize_19 = 50;
     private UnityEngine.FontStyle logic_uScriptAct_PrintText_FontStyle_19 = default(UnityEngine.FontStyle);
 
     private UnityEngine.Color logic_uScriptAct_PrintText_FontColor_19 = new Color(0.25f, 0.5344828f, 1.0f, 1.0f);
-    private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_19 = (UnityEngine.TextAnchor)UnityEngine.TextAnchor.MiddleCenter;
-    private System.Int32 logic_uScriptAct_PrintText_EdgePadding_19 = (int)8;
-    private System.Single logic_uScriptAct_PrintText_time_19 = (float)0f;
+    private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_19 = UnityEngine.TextAnchor.MiddleCenter;
+    private System.Int32 logic_uScriptAct_PrintText_EdgePadding_19 = 8;
+    private System.Single logic_uScriptAct_PrintText_time_19 = 0f;
     private System.Boolean logic_uScriptAct_PrintText_Out_19 = true;
     private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_20 = new uScriptAct_PlaySound( );
     private UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_20 = default(UnityEngine.AudioClip);
     private UnityEngine.GameObject[] logic_uScriptAct_PlaySound_target_20 = new UnityEngine.GameObject[] {};
-    private System.Single logic_uScriptAct_PlaySound_volume_20 = (float)2;
-    private System.Boolean logic_uScriptAct_PlaySound_loop_20 = (bool)false;
+    private System.Single logic_uScriptAct_PlaySound_volume_20 = 2f;
+    private System.Boolean logic_uScriptAct_PlaySound_loop_20 = false;
     private System.Boolean logic_uScriptAct_PlaySound_Out_20 = true;
     private UnityEngine.AudioClip local_22_UnityEngine_AudioClip = default(UnityEngine.AudioClip);
     private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_21 = new uScriptAct_LoadAudioClip( );
-    private System.String logic_uScriptAct_LoadAudioClip_name_21 = (string)"check";
+    private System.String logic_uScriptAct_LoadAudioClip_name_21 = "check";
     private UnityEngine.AudioClip logic_uScriptAct_LoadAudioClip_audioClip_21 = default(UnityEngine.AudioClip);
     private System.Boolean logic_uScriptAct_LoadAudioClip_Out_21 = true;
     private UnityEngine.GameObject local_3_UnityEngine_GameObject = default(UnityEngine.GameObject);
-    private System.Int32 event_UnityEngine_GameObject_TimesToTrigger_1 = (int)0;
+    private System.Int32 event_UnityEngine_GameObject_TimesToTrigger_1 = 0;
     private UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_1 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject event_UnityEngine_GameObject_Sender_10 = default(UnityEngine.GameObject);
     private System.String event_UnityEngine_GameObject_EventName_10 = "";
@@ -358,24 +358,24 @@ public class Finish : uScriptLogic
     }
     void Instance_OnEnterTrigger_1(object o, uScript_Triggers.TriggerEventArgs e)
     {
-        event_UnityEngine_GameObject_GameObject_1 = (UnityEngine.GameObject)e.GameObject;
+        event_UnityEngine_GameObject_GameObject_1 = e.GameObject;
         Relay_OnEnterTrigger_1();
     }
     void Instance_OnExitTrigger_1(object o, uScript_Triggers.TriggerEventArgs e)
     {
-        event_UnityEngine_GameObject_GameObject_1 = (UnityEngine.GameObject)e.GameObject;
+        event_UnityEngine_GameObject_GameObject_1 = e.GameObject;
         Relay_OnExitTrigger_1();
     }
     void Instance_WhileInsideTrigger_1(object o, uScript_Triggers.TriggerEventArgs e)
     {
-        event_UnityEngine_GameObject_GameObject_1 = (UnityEngine.GameObject)e.GameObject;
+        event_UnityEngine_GameObject_GameObject_1 = e.GameObject;
         Relay_WhileInsideTrigger_1();
     }
     void Instance_OnCustomEventInt_10(object o, uScript_CustomEventInt.CustomEventIntArgs e)
     {
-        event_UnityEngine_GameObject_Sender_10 = (UnityEngine.GameObject)e.Sender;
-        event_UnityEngine_GameObject_EventName_10 = (System.String)e.EventName;
-        event_UnityEngine_GameObject_EventData_10 = (System.Int32)e.EventData;
+        event_UnityEngine_GameObject_Sender_10 = e.Sender;
+        event_UnityEngine_GameObject_EventName_10 = e.EventName;
+        event_UnityEngine_GameObject_EventData_10 = e.EventData;
         Relay_OnCustomEventInt_10();
     }
     void uScriptAct_LoadLevelByIndex_Loaded_8(object o, EventArgs e)
@@ -537,7 +537,7 @@ public class Finish : uScriptLogic
     /// </summary>
     private void Relay_OnCustomEventInt_10()
     {
-        local_12_System_Int32 = (System.Int32)(event_UnityEngine_GameObject_EventData_10);
+        local_12_System_Int32 = event_UnityEngine_GameObject_EventData_10;
         Relay_In_15();
     }
     /// <summary>
@@ -550,7 +550,7 @@ public class Finish : uScriptLogic
             logic_uScriptAct_IntToString_Target_11 = local_17_System_Int32;
         }
         logic_uScriptAct_IntToString_uScriptAct_IntToString_11.In(logic_uScriptAct_IntToString_Target_11, logic_uScriptAct_IntToString_StandardFormat_11, logic_uScriptAct_IntToString_CustomFormat_11, logic_uScriptAct_IntToString_CustomCulture_11, out logic_uScriptAct_IntToString_Result_11);
-        local_13_System_String = (System.String)logic_uScriptAct_IntToString_Result_11;
+        local_13_System_String = logic_uScriptAct_IntToString_Result_11;
     }
     /// <summary>
     /// If no custom event has arrived yet, local_13_System_String is still "", and the bold lower
@@ -596,7 +596,7 @@ public class Finish : uScriptLogic
         }
         logic_uScriptAct_AddInt_uScriptAct_AddInt_15.In(logic_uScriptAct_AddInt_A_15, logic_uScriptAct_AddInt_B_15, out logic_uScriptAct_AddInt_IntResult_15, out logic_uScriptAct_AddInt_FloatResult_15);
         // Only the integer result is used. The float result is discarded.
-        local_17_System_Int32 = (System.Int32)(logic_uScriptAct_AddInt_IntResult_15);
+        local_17_System_Int32 = logic_uScriptAct_AddInt_IntResult_15;
         if (true == logic_uScriptAct_AddInt_uScriptAct_AddInt_15.Out)
         {
             Relay_In_11();
@@ -632,7 +632,7 @@ public class Finish : uScriptLogic
     private void Relay_Play_20()
     {
         {
-            logic_uScriptAct_PlaySound_audioClip_20 = (UnityEngine.AudioClip)(local_22_UnityEngine_AudioClip);
+            logic_uScriptAct_PlaySound_audioClip_20 = local_22_UnityEngine_AudioClip;
         }
         logic_uScriptAct_PlaySound_uScriptAct_PlaySound_20.Play(logic_uScriptAct_PlaySound_audioClip_20, logic_uScriptAct_PlaySound_target_20, logic_uScriptAct_PlaySound_volume_20, logic_uScriptAct_PlaySound_loop_20);
         if (true == logic_uScriptAct_PlaySound_uScriptAct_PlaySound_20.Out)
@@ -643,7 +643,7 @@ public class Finish : uScriptLogic
     private void Relay_UpdateVolume_20()
     {
         {
-            logic_uScriptAct_PlaySound_audioClip_20 = (UnityEngine.AudioClip)(local_22_UnityEngine_AudioClip);
+            logic_uScriptAct_PlaySound_audioClip_20 = local_22_UnityEngine_AudioClip;
         }
         logic_uScriptAct_PlaySound_uScriptAct_PlaySound_20.UpdateVolume(logic_uScriptAct_PlaySound_audioClip_20, logic_uScriptAct_PlaySound_target_20, logic_uScriptAct_PlaySound_volume_20, logic_uScriptAct_PlaySound_loop_20);
         if (true == logic_uScriptAct_PlaySound_uScriptAct_PlaySound_20.Out)
@@ -654,7 +654,7 @@ public class Finish : uScriptLogic
     private void Relay_Stop_20()
     {
         {
-            logic_uScriptAct_PlaySound_audioClip_20 = (UnityEngine.AudioClip)(local_22_UnityEngine_AudioClip);
+            logic_uScriptAct_PlaySound_audioClip_20 = local_22_UnityEngine_AudioClip;
         }
         logic_uScriptAct_PlaySound_uScriptAct_PlaySound_20.Stop(logic_uScriptAct_PlaySound_audioClip_20, logic_uScriptAct_PlaySound_target_20, logic_uScriptAct_PlaySound_volume_20, logic_uScriptAct_PlaySound_loop_20);
         if (true == logic_uScriptAct_PlaySound_uScriptAct_PlaySound_20.Out)
@@ -669,7 +669,7 @@ public class Finish : uScriptLogic
     private void Relay_In_21()
     {
         logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_21.In(logic_uScriptAct_LoadAudioClip_name_21, out logic_uScriptAct_LoadAudioClip_audioClip_21);
-        local_22_UnityEngine_AudioClip = (UnityEngine.AudioClip)logic_uScriptAct_LoadAudioClip_audioClip_21;
+        local_22_UnityEngine_AudioClip = logic_uScriptAct_LoadAudioClip_audioClip_21;
         if (true == logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_21.Out)
         {
             Relay_Play_20();

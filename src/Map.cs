@@ -306,7 +306,7 @@ public class Map : uScriptLogic
     /// </summary>
     private void uScriptAct_SpawnPrefabAtLocation_FinishedSpawning_4(System.Object o, System.EventArgs e)
     {
-        this.local_3_UnityEngine_GameObject = (GameObject) this.logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_4;
+        this.local_3_UnityEngine_GameObject = this.logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_4;
         if ((this.local_3_UnityEngine_GameObject_previous != this.local_3_UnityEngine_GameObject) || (this.m_RegisteredForEvents == false))
         {
             this.local_3_UnityEngine_GameObject_previous = this.local_3_UnityEngine_GameObject;
@@ -337,7 +337,7 @@ public class Map : uScriptLogic
         local_List_1.Add(this.local_3_UnityEngine_GameObject);
         // The node takes an array, so the single target is wrapped. For example, one spawned piece
         // gives an array of length 1.
-        this.logic_uScriptAct_Destroy_Target_2 = ((GameObject[]) local_List_1.ToArray());
+        this.logic_uScriptAct_Destroy_Target_2 = local_List_1.ToArray();
         this.logic_uScriptAct_Destroy_uScriptAct_Destroy_2.In(this.logic_uScriptAct_Destroy_Target_2, this.logic_uScriptAct_Destroy_DelayTime_2);
         this.logic_uScriptAct_Destroy_WaitOneTick_2 = true;
     }
@@ -350,7 +350,7 @@ public class Map : uScriptLogic
             this.local_3_UnityEngine_GameObject_previous = this.local_3_UnityEngine_GameObject;
         }
         local_List_1.Add(this.local_3_UnityEngine_GameObject);
-        this.logic_uScriptAct_Destroy_Target_2 = ((GameObject[]) local_List_1.ToArray());
+        this.logic_uScriptAct_Destroy_Target_2 = local_List_1.ToArray();
         // Keeps polling only while the node returns true. Once it returns false, Update stops
         // calling this method.
         this.logic_uScriptAct_Destroy_WaitOneTick_2 = this.logic_uScriptAct_Destroy_uScriptAct_Destroy_2.WaitOneTick();
@@ -370,11 +370,11 @@ public class Map : uScriptLogic
     private void Relay_In_4()
     {
         this.logic_uScriptAct_SpawnPrefabAtLocation_PrefabName_4 = this.Map_Name;
-        this.logic_uScriptAct_SpawnPrefabAtLocation_SpawnPosition_4 = (Vector3) this.local_6_UnityEngine_Vector3;
+        this.logic_uScriptAct_SpawnPrefabAtLocation_SpawnPosition_4 = this.local_6_UnityEngine_Vector3;
         this.logic_uScriptAct_SpawnPrefabAtLocation_uScriptAct_SpawnPrefabAtLocation_4.In(this.logic_uScriptAct_SpawnPrefabAtLocation_PrefabName_4, this.logic_uScriptAct_SpawnPrefabAtLocation_ResourcePath_4, this.logic_uScriptAct_SpawnPrefabAtLocation_SpawnPosition_4, this.logic_uScriptAct_SpawnPrefabAtLocation_SpawnRotation_4, this.logic_uScriptAct_SpawnPrefabAtLocation_SpawnedName_4, out this.logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_4, out this.logic_uScriptAct_SpawnPrefabAtLocation_SpawnedInstancedID_4);
         // The instance is taken straight from the out parameter. It may be null if spawning
         // finishes later, in which case FinishedSpawning fills it in.
-        this.local_3_UnityEngine_GameObject = (GameObject) this.logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_4;
+        this.local_3_UnityEngine_GameObject = this.logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_4;
         if ((this.local_3_UnityEngine_GameObject_previous != this.local_3_UnityEngine_GameObject) || (this.m_RegisteredForEvents == false))
         {
             this.local_3_UnityEngine_GameObject_previous = this.local_3_UnityEngine_GameObject;
@@ -400,7 +400,7 @@ public class Map : uScriptLogic
         // GetLocal is false unless set elsewhere, so the position is read as a world position, not
         // relative to a parent.
         this.logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_5.In(this.logic_uScriptAct_GetPositionAndRotation_Target_5, this.logic_uScriptAct_GetPositionAndRotation_GetLocal_5, out this.logic_uScriptAct_GetPositionAndRotation_Position_5, out this.logic_uScriptAct_GetPositionAndRotation_Rotation_5, out this.logic_uScriptAct_GetPositionAndRotation_EulerAngles_5, out this.logic_uScriptAct_GetPositionAndRotation_Forward_5, out this.logic_uScriptAct_GetPositionAndRotation_Up_5, out this.logic_uScriptAct_GetPositionAndRotation_Right_5);
-        this.local_6_UnityEngine_Vector3 = (Vector3) this.logic_uScriptAct_GetPositionAndRotation_Position_5;
+        this.local_6_UnityEngine_Vector3 = this.logic_uScriptAct_GetPositionAndRotation_Position_5;
         bool test_0 = this.logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_5.Out;
         if (test_0 == true)
         {
@@ -448,28 +448,28 @@ public class Map : uScriptLogic
     /// </summary>
     private void Relay_Play_9()
     {
-        this.logic_uScriptAct_PlaySound_audioClip_9 = (AudioClip) this.map;
+        this.logic_uScriptAct_PlaySound_audioClip_9 = this.map;
         List<GameObject> local_List_1 = new List<GameObject>();
         local_List_1.Add(this.owner_Connection_8);
-        this.logic_uScriptAct_PlaySound_target_9 = ((GameObject[]) local_List_1.ToArray());
+        this.logic_uScriptAct_PlaySound_target_9 = local_List_1.ToArray();
         this.logic_uScriptAct_PlaySound_uScriptAct_PlaySound_9.Play(this.logic_uScriptAct_PlaySound_audioClip_9, this.logic_uScriptAct_PlaySound_target_9, this.logic_uScriptAct_PlaySound_volume_9, this.logic_uScriptAct_PlaySound_loop_9);
     }
     
     private void Relay_UpdateVolume_9()
     {
-        this.logic_uScriptAct_PlaySound_audioClip_9 = (AudioClip) this.map;
+        this.logic_uScriptAct_PlaySound_audioClip_9 = this.map;
         List<GameObject> local_List_1 = new List<GameObject>();
         local_List_1.Add(this.owner_Connection_8);
-        this.logic_uScriptAct_PlaySound_target_9 = ((GameObject[]) local_List_1.ToArray());
+        this.logic_uScriptAct_PlaySound_target_9 = local_List_1.ToArray();
         this.logic_uScriptAct_PlaySound_uScriptAct_PlaySound_9.UpdateVolume(this.logic_uScriptAct_PlaySound_audioClip_9, this.logic_uScriptAct_PlaySound_target_9, this.logic_uScriptAct_PlaySound_volume_9, this.logic_uScriptAct_PlaySound_loop_9);
     }
     
     private void Relay_Stop_9()
     {
-        this.logic_uScriptAct_PlaySound_audioClip_9 = (AudioClip) this.map;
+        this.logic_uScriptAct_PlaySound_audioClip_9 = this.map;
         List<GameObject> local_List_1 = new List<GameObject>();
         local_List_1.Add(this.owner_Connection_8);
-        this.logic_uScriptAct_PlaySound_target_9 = ((GameObject[]) local_List_1.ToArray());
+        this.logic_uScriptAct_PlaySound_target_9 = local_List_1.ToArray();
         this.logic_uScriptAct_PlaySound_uScriptAct_PlaySound_9.Stop(this.logic_uScriptAct_PlaySound_audioClip_9, this.logic_uScriptAct_PlaySound_target_9, this.logic_uScriptAct_PlaySound_volume_9, this.logic_uScriptAct_PlaySound_loop_9);
     }
     #endregion

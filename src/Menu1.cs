@@ -28,23 +28,23 @@ public class Menu1 : uScriptLogic
          /// Level index for the "forest" click. The three loaders differ only in this index (1, 2,
          /// 3), and each keeps its own node instance, fields and Loaded handler.
          /// </summary>
-         int logic_uScriptAct_LoadLevelByIndex_index_1 = (int)1;
-         bool logic_uScriptAct_LoadLevelByIndex_destroyOtherObjects_1 = (bool)true;
-         bool logic_uScriptAct_LoadLevelByIndex_blockUntilLoaded_1 = (bool)true;
+         int logic_uScriptAct_LoadLevelByIndex_index_1 = 1;
+         bool logic_uScriptAct_LoadLevelByIndex_destroyOtherObjects_1 = true;
+         bool logic_uScriptAct_LoadLevelByIndex_blockUntilLoaded_1 = true;
          /// <summary>
          /// The Out fields are never read. The relays read Out from the node itself after calling
          /// In.
          /// </summary>
          bool logic_uScriptAct_LoadLevelByIndex_Out_1 = true;
          uScriptAct_LoadLevelByIndex logic_uScriptAct_LoadLevelByIndex_uScriptAct_LoadLevelByIndex_3 = new uScriptAct_LoadLevelByIndex( );
-         int logic_uScriptAct_LoadLevelByIndex_index_3 = (int)2;
-         bool logic_uScriptAct_LoadLevelByIndex_destroyOtherObjects_3 = (bool)true;
-         bool logic_uScriptAct_LoadLevelByIndex_blockUntilLoaded_3 = (bool)true;
+         int logic_uScriptAct_LoadLevelByIndex_index_3 = 2;
+         bool logic_uScriptAct_LoadLevelByIndex_destroyOtherObjects_3 = true;
+         bool logic_uScriptAct_LoadLevelByIndex_blockUntilLoaded_3 = true;
          bool logic_uScriptAct_LoadLevelByIndex_Out_3 = true;
          uScriptAct_LoadLevelByIndex logic_uScriptAct_LoadLevelByIndex_uScriptAct_LoadLevelByIndex_8 = new uScriptAct_LoadLevelByIndex( );
-         int logic_uScriptAct_LoadLevelByIndex_index_8 = (int)3;
-         bool logic_uScriptAct_LoadLevelByIndex_destroyOtherObjects_8 = (bool)true;
-         bool logic_uScriptAct_LoadLevelByIndex_blockUntilLoaded_8 = (bool)true;
+         int logic_uScriptAct_LoadLevelByIndex_index_8 = 3;
+         bool logic_uScriptAct_LoadLevelByIndex_destroyOtherObjects_8 = true;
+         bool logic_uScriptAct_LoadLevelByIndex_blockUntilLoaded_8 = true;
          bool logic_uScriptAct_LoadLevelByIndex_Out_8 = true;
          uScriptAct_SwitchCameras logic_uScriptAct_SwitchCameras_uScriptAct_SwitchCameras_9 = new uScriptAct_SwitchCameras( );
          /// <summary>
@@ -53,21 +53,21 @@ public class Menu1 : uScriptLogic
          /// </summary>
          GameObject logic_uScriptAct_SwitchCameras_FromCamera_9 = default(GameObject);
          GameObject logic_uScriptAct_SwitchCameras_Target_9 = default(GameObject);
-         bool logic_uScriptAct_SwitchCameras_EnableAudioListener_9 = (bool)true;
+         bool logic_uScriptAct_SwitchCameras_EnableAudioListener_9 = true;
          bool logic_uScriptAct_SwitchCameras_Out_9 = true;
          uScriptAct_Quit logic_uScriptAct_Quit_uScriptAct_Quit_14 = new uScriptAct_Quit( );
          bool logic_uScriptAct_Quit_Out_14 = true;
          uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_15 = new uScriptAct_PrintText( );
          string logic_uScriptAct_PrintText_Text_15 = "Loading...";
-         int logic_uScriptAct_PrintText_FontSize_15 = (int)50;
+         int logic_uScriptAct_PrintText_FontSize_15 = 50;
          UnityEngine.FontStyle logic_uScriptAct_PrintText_FontStyle_15 = UnityEngine.FontStyle.Normal;
          /// <summary>
          /// RGBA components, each from 0 to 1: red 0.25, green about 0.53, blue 1, fully opaque.
          /// </summary>
          Color logic_uScriptAct_PrintText_FontColor_15 = new Color(0.2500000f, 0.5344828f, 1.000000f, 1.000000f);
-         float logic_uScriptAct_PrintText_time_15 = (float)0;
+         float logic_uScriptAct_PrintText_time_15 = 0f;
          UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_15 = UnityEngine.TextAnchor.MiddleCenter;
-         int logic_uScriptAct_PrintText_EdgePadding_15 = (int)8;
+         int logic_uScriptAct_PrintText_EdgePadding_15 = 8;
          bool logic_uScriptAct_PrintText_Out_15 = true;
          uScriptAct_OpenBrowser logic_uScriptAct_OpenBrowser_uScriptAct_OpenBrowser_32 = new uScriptAct_OpenBrowser( );
          string logic_uScriptAct_OpenBrowser_URL_32 = "https://studio.example/";
@@ -102,15 +102,15 @@ public class Menu1 : uScriptLogic
          SyncEventListeners();
          if (logic_uScriptAct_SwitchCameras_FromCamera_9 == null || (m_RegisteredForEvents) == false)
          {
-            logic_uScriptAct_SwitchCameras_FromCamera_9 = (GameObject)GameObject.Find("Camera1");
+            logic_uScriptAct_SwitchCameras_FromCamera_9 = GameObject.Find("Camera1");
          }
          if (logic_uScriptAct_SwitchCameras_Target_9 == null || (m_RegisteredForEvents) == false)
          {
-            logic_uScriptAct_SwitchCameras_Target_9 = (GameObject)GameObject.Find("Camera2");
+            logic_uScriptAct_SwitchCameras_Target_9 = GameObject.Find("Camera2");
          }
          if (local_2_UnityEngine_GameObject == null || (m_RegisteredForEvents) == false)
          {
-            local_2_UnityEngine_GameObject = (UnityEngine.GameObject)GameObject.Find("forest");
+            local_2_UnityEngine_GameObject = GameObject.Find("forest");
          }
          // Rebinds when nothing is bound yet, when the found object changed, or while
          // unregistered. When "forest" is missing, both fields are null and the block just records
@@ -121,7 +121,7 @@ public class Menu1 : uScriptLogic
             // each handler, and one click would load the level twice.
             if (null != local_2_UnityEngine_GameObject_previous)
             {
-               uScript_Mouse component = (uScript_Mouse)local_2_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_2_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   // A fresh delegate still removes the earlier subscription, because delegates
@@ -139,12 +139,12 @@ public class Menu1 : uScriptLogic
             local_2_UnityEngine_GameObject_previous = local_2_UnityEngine_GameObject;
             if (null != local_2_UnityEngine_GameObject)
             {
-               uScript_Mouse component = (uScript_Mouse)local_2_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_2_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                // The component is added when the scene object lacks it, so a plain object with a
                // collider needs no setup in the editor. The mouse events come from this component.
                if (null == component)
                {
-                  component = (uScript_Mouse)local_2_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_2_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -160,13 +160,13 @@ public class Menu1 : uScriptLogic
          // Same rebinding as for "forest", for "lake", which loads level 2.
          if (local_4_UnityEngine_GameObject == null || (m_RegisteredForEvents) == false)
          {
-            local_4_UnityEngine_GameObject = (UnityEngine.GameObject)GameObject.Find("lake");
+            local_4_UnityEngine_GameObject = GameObject.Find("lake");
          }
          if (local_4_UnityEngine_GameObject_previous == null || local_4_UnityEngine_GameObject_previous != local_4_UnityEngine_GameObject || (m_RegisteredForEvents) == false)
          {
             if (null != local_4_UnityEngine_GameObject_previous)
             {
-               uScript_Mouse component = (uScript_Mouse)local_4_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_4_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_5);
@@ -180,10 +180,10 @@ public class Menu1 : uScriptLogic
             local_4_UnityEngine_GameObject_previous = local_4_UnityEngine_GameObject;
             if (null != local_4_UnityEngine_GameObject)
             {
-               uScript_Mouse component = (uScript_Mouse)local_4_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_4_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if (null == component)
                {
-                  component = (uScript_Mouse)local_4_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_4_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -199,13 +199,13 @@ public class Menu1 : uScriptLogic
          // Same rebinding, for "mountains", which loads level 3.
          if (local_7_UnityEngine_GameObject == null || (m_RegisteredForEvents) == false)
          {
-            local_7_UnityEngine_GameObject = (UnityEngine.GameObject)GameObject.Find("mountains");
+            local_7_UnityEngine_GameObject = GameObject.Find("mountains");
          }
          if (local_7_UnityEngine_GameObject_previous == null || local_7_UnityEngine_GameObject_previous != local_7_UnityEngine_GameObject || (m_RegisteredForEvents) == false)
          {
             if (null != local_7_UnityEngine_GameObject_previous)
             {
-               uScript_Mouse component = (uScript_Mouse)local_7_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_7_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_6);
@@ -219,10 +219,10 @@ public class Menu1 : uScriptLogic
             local_7_UnityEngine_GameObject_previous = local_7_UnityEngine_GameObject;
             if (null != local_7_UnityEngine_GameObject)
             {
-               uScript_Mouse component = (uScript_Mouse)local_7_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_7_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if (null == component)
                {
-                  component = (uScript_Mouse)local_7_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_7_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -238,13 +238,13 @@ public class Menu1 : uScriptLogic
          // Same rebinding, for "play", which switches from Camera1 to Camera2.
          if (local_11_UnityEngine_GameObject == null || (m_RegisteredForEvents) == false)
          {
-            local_11_UnityEngine_GameObject = (UnityEngine.GameObject)GameObject.Find("play");
+            local_11_UnityEngine_GameObject = GameObject.Find("play");
          }
          if (local_11_UnityEngine_GameObject_previous == null || local_11_UnityEngine_GameObject_previous != local_11_UnityEngine_GameObject || (m_RegisteredForEvents) == false)
          {
             if (null != local_11_UnityEngine_GameObject_previous)
             {
-               uScript_Mouse component = (uScript_Mouse)local_11_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_11_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_10);
@@ -258,10 +258,10 @@ public class Menu1 : uScriptLogic
             local_11_UnityEngine_GameObject_previous = local_11_UnityEngine_GameObject;
             if (null != local_11_UnityEngine_GameObject)
             {
-               uScript_Mouse component = (uScript_Mouse)local_11_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_11_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if (null == component)
                {
-                  component = (uScript_Mouse)local_11_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_11_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -277,13 +277,13 @@ public class Menu1 : uScriptLogic
          // Same rebinding, for "exit", which quits.
          if (local_13_UnityEngine_GameObject == null || (m_RegisteredForEvents) == false)
          {
-            local_13_UnityEngine_GameObject = (UnityEngine.GameObject)GameObject.Find("exit");
+            local_13_UnityEngine_GameObject = GameObject.Find("exit");
          }
          if (local_13_UnityEngine_GameObject_previous == null || local_13_UnityEngine_GameObject_previous != local_13_UnityEngine_GameObject || (m_RegisteredForEvents) == false)
          {
             if (null != local_13_UnityEngine_GameObject_previous)
             {
-               uScript_Mouse component = (uScript_Mouse)local_13_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_13_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_12);
@@ -297,10 +297,10 @@ public class Menu1 : uScriptLogic
             local_13_UnityEngine_GameObject_previous = local_13_UnityEngine_GameObject;
             if (null != local_13_UnityEngine_GameObject)
             {
-               uScript_Mouse component = (uScript_Mouse)local_13_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_13_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if (null == component)
                {
-                  component = (uScript_Mouse)local_13_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_13_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -316,13 +316,13 @@ public class Menu1 : uScriptLogic
          // Same rebinding, for "site", which opens the browser.
          if (local_30_UnityEngine_GameObject == null || (m_RegisteredForEvents) == false)
          {
-            local_30_UnityEngine_GameObject = (UnityEngine.GameObject)GameObject.Find("site");
+            local_30_UnityEngine_GameObject = GameObject.Find("site");
          }
          if (local_30_UnityEngine_GameObject_previous == null || local_30_UnityEngine_GameObject_previous != local_30_UnityEngine_GameObject || (m_RegisteredForEvents) == false)
          {
             if (null != local_30_UnityEngine_GameObject_previous)
             {
-               uScript_Mouse component = (uScript_Mouse)local_30_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_30_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_29);
@@ -336,10 +336,10 @@ public class Menu1 : uScriptLogic
             local_30_UnityEngine_GameObject_previous = local_30_UnityEngine_GameObject;
             if (null != local_30_UnityEngine_GameObject)
             {
-               uScript_Mouse component = (uScript_Mouse)local_30_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_30_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if (null == component)
                {
-                  component = (uScript_Mouse)local_30_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_30_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -370,7 +370,7 @@ public class Menu1 : uScriptLogic
          {
             if (null != local_2_UnityEngine_GameObject_previous)
             {
-               uScript_Mouse component = (uScript_Mouse)local_2_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_2_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_0);
@@ -384,10 +384,10 @@ public class Menu1 : uScriptLogic
             local_2_UnityEngine_GameObject_previous = local_2_UnityEngine_GameObject;
             if (null != local_2_UnityEngine_GameObject)
             {
-               uScript_Mouse component = (uScript_Mouse)local_2_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_2_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if (null == component)
                {
-                  component = (uScript_Mouse)local_2_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_2_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -404,7 +404,7 @@ public class Menu1 : uScriptLogic
          {
             if (null != local_4_UnityEngine_GameObject_previous)
             {
-               uScript_Mouse component = (uScript_Mouse)local_4_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_4_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_5);
@@ -418,10 +418,10 @@ public class Menu1 : uScriptLogic
             local_4_UnityEngine_GameObject_previous = local_4_UnityEngine_GameObject;
             if (null != local_4_UnityEngine_GameObject)
             {
-               uScript_Mouse component = (uScript_Mouse)local_4_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_4_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if (null == component)
                {
-                  component = (uScript_Mouse)local_4_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_4_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -438,7 +438,7 @@ public class Menu1 : uScriptLogic
          {
             if (null != local_7_UnityEngine_GameObject_previous)
             {
-               uScript_Mouse component = (uScript_Mouse)local_7_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_7_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_6);
@@ -452,10 +452,10 @@ public class Menu1 : uScriptLogic
             local_7_UnityEngine_GameObject_previous = local_7_UnityEngine_GameObject;
             if (null != local_7_UnityEngine_GameObject)
             {
-               uScript_Mouse component = (uScript_Mouse)local_7_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_7_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if (null == component)
                {
-                  component = (uScript_Mouse)local_7_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_7_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -472,7 +472,7 @@ public class Menu1 : uScriptLogic
          {
             if (null != local_11_UnityEngine_GameObject_previous)
             {
-               uScript_Mouse component = (uScript_Mouse)local_11_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_11_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_10);
@@ -486,10 +486,10 @@ public class Menu1 : uScriptLogic
             local_11_UnityEngine_GameObject_previous = local_11_UnityEngine_GameObject;
             if (null != local_11_UnityEngine_GameObject)
             {
-               uScript_Mouse component = (uScript_Mouse)local_11_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_11_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if (null == component)
                {
-                  component = (uScript_Mouse)local_11_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_11_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -506,7 +506,7 @@ public class Menu1 : uScriptLogic
          {
             if (null != local_13_UnityEngine_GameObject_previous)
             {
-               uScript_Mouse component = (uScript_Mouse)local_13_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_13_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_12);
@@ -520,10 +520,10 @@ public class Menu1 : uScriptLogic
             local_13_UnityEngine_GameObject_previous = local_13_UnityEngine_GameObject;
             if (null != local_13_UnityEngine_GameObject)
             {
-               uScript_Mouse component = (uScript_Mouse)local_13_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_13_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if (null == component)
                {
-                  component = (uScript_Mouse)local_13_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_13_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -540,7 +540,7 @@ public class Menu1 : uScriptLogic
          {
             if (null != local_30_UnityEngine_GameObject_previous)
             {
-               uScript_Mouse component = (uScript_Mouse)local_30_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_30_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_29);
@@ -554,10 +554,10 @@ public class Menu1 : uScriptLogic
             local_30_UnityEngine_GameObject_previous = local_30_UnityEngine_GameObject;
             if (null != local_30_UnityEngine_GameObject)
             {
-               uScript_Mouse component = (uScript_Mouse)local_30_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_30_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if (null == component)
                {
-                  component = (uScript_Mouse)local_30_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_30_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -584,7 +584,7 @@ public class Menu1 : uScriptLogic
       {
          if (null != local_2_UnityEngine_GameObject)
          {
-            uScript_Mouse component = (uScript_Mouse)local_2_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_2_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_0);
@@ -597,7 +597,7 @@ public class Menu1 : uScriptLogic
          }
          if (null != local_4_UnityEngine_GameObject)
          {
-            uScript_Mouse component = (uScript_Mouse)local_4_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_4_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_5);
@@ -610,7 +610,7 @@ public class Menu1 : uScriptLogic
          }
          if (null != local_7_UnityEngine_GameObject)
          {
-            uScript_Mouse component = (uScript_Mouse)local_7_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_7_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_6);
@@ -623,7 +623,7 @@ public class Menu1 : uScriptLogic
          }
          if (null != local_11_UnityEngine_GameObject)
          {
-            uScript_Mouse component = (uScript_Mouse)local_11_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_11_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_10);
@@ -636,7 +636,7 @@ public class Menu1 : uScriptLogic
          }
          if (null != local_13_UnityEngine_GameObject)
          {
-            uScript_Mouse component = (uScript_Mouse)local_13_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_13_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_12);
@@ -649,7 +649,7 @@ public class Menu1 : uScriptLogic
          }
          if (null != local_30_UnityEngine_GameObject)
          {
-            uScript_Mouse component = (uScript_Mouse)local_30_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_30_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_29);
@@ -987,7 +987,7 @@ public class Menu1 : uScriptLogic
          logic_uScriptAct_LoadLevelByIndex_uScriptAct_LoadLevelByIndex_1.In(logic_uScriptAct_LoadLevelByIndex_index_1, logic_uScriptAct_LoadLevelByIndex_destroyOtherObjects_1, logic_uScriptAct_LoadLevelByIndex_blockUntilLoaded_1);
          {
             // Out is read from the node after In, not from the cached field, which stays true.
-            bool test = (bool)logic_uScriptAct_LoadLevelByIndex_uScriptAct_LoadLevelByIndex_1.Out;
+            bool test = logic_uScriptAct_LoadLevelByIndex_uScriptAct_LoadLevelByIndex_1.Out;
             if (test == true)
             {
                Relay_ShowLabel_15();
@@ -1006,7 +1006,7 @@ public class Menu1 : uScriptLogic
       {
          logic_uScriptAct_LoadLevelByIndex_uScriptAct_LoadLevelByIndex_3.In(logic_uScriptAct_LoadLevelByIndex_index_3, logic_uScriptAct_LoadLevelByIndex_destroyOtherObjects_3, logic_uScriptAct_LoadLevelByIndex_blockUntilLoaded_3);
          {
-            bool test = (bool)logic_uScriptAct_LoadLevelByIndex_uScriptAct_LoadLevelByIndex_3.Out;
+            bool test = logic_uScriptAct_LoadLevelByIndex_uScriptAct_LoadLevelByIndex_3.Out;
             if (test == true)
             {
                Relay_ShowLabel_15();
@@ -1075,7 +1075,7 @@ public class Menu1 : uScriptLogic
       {
          logic_uScriptAct_LoadLevelByIndex_uScriptAct_LoadLevelByIndex_8.In(logic_uScriptAct_LoadLevelByIndex_index_8, logic_uScriptAct_LoadLevelByIndex_destroyOtherObjects_8, logic_uScriptAct_LoadLevelByIndex_blockUntilLoaded_8);
          {
-            bool test = (bool)logic_uScriptAct_LoadLevelByIndex_uScriptAct_LoadLevelByIndex_8.Out;
+            bool test = logic_uScriptAct_LoadLevelByIndex_uScriptAct_LoadLevelByIndex_8.Out;
             if (test == true)
             {
                Relay_ShowLabel_15();
