@@ -27,9 +27,9 @@ public class Compass : uScriptLogic
 	private bool logic_uScriptAct_GetPositionAndRotation_Out_1 = true;
 	private UnityEngine.Quaternion local_3_UnityEngine_Quaternion = new UnityEngine.Quaternion(0.0f, 0.0f, 0.0f, 0.0f);
 	/// <summary>
-	/// Space 0 is World, so the copied world rotation is applied in world space.
+	/// The copied world rotation is applied in world space.
 	/// </summary>
-	private UnityEngine.Space logic_uScriptAct_SetGameObjectRotationQ_CoordinateSystem_4 = (UnityEngine.Space)0;
+	private UnityEngine.Space logic_uScriptAct_SetGameObjectRotationQ_CoordinateSystem_4 = UnityEngine.Space.World;
 	private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectRotationQ_Target_4 = new UnityEngine.GameObject[] {};
 	private UnityEngine.Quaternion logic_uScriptAct_SetGameObjectRotationQ_Rotation_4 = default(UnityEngine.Quaternion);
 	/// <summary>
