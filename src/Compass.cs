@@ -198,8 +198,7 @@ public class Compass : uScriptLogic
 		// tick.
 		logic_uScriptAct_GetPositionAndRotation_Target_1 = Player;
 		logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_1.In(logic_uScriptAct_GetPositionAndRotation_Target_1, logic_uScriptAct_GetPositionAndRotation_GetLocal_1, out logic_uScriptAct_GetPositionAndRotation_Position_1, out logic_uScriptAct_GetPositionAndRotation_Rotation_1, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_1, out logic_uScriptAct_GetPositionAndRotation_Forward_1, out logic_uScriptAct_GetPositionAndRotation_Up_1, out logic_uScriptAct_GetPositionAndRotation_Right_1);
-		// uScript Pass Through connection (Value Type to Reference Type conversion)
-		local_3_UnityEngine_Quaternion = System.Convert.ChangeType(logic_uScriptAct_GetPositionAndRotation_Rotation_1, typeof(UnityEngine.Quaternion)) as UnityEngine.Quaternion? ?? new UnityEngine.Quaternion();
+		local_3_UnityEngine_Quaternion = logic_uScriptAct_GetPositionAndRotation_Rotation_1;
 		bool test_0 = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_1.Out;
 		// The rotation is applied only when the read action reports success through Out.
 		if (true == test_0) {
@@ -216,8 +215,7 @@ public class Compass : uScriptLogic
 			ListVar_0.Add(owner_Connection_5);
 			logic_uScriptAct_SetGameObjectRotationQ_Target_4 = ListVar_0.ToArray();
 		}
-		// uScript Pass Through connection (Reference Type to Reference Type conversion)
-		logic_uScriptAct_SetGameObjectRotationQ_Rotation_4 = System.Convert.ChangeType(local_3_UnityEngine_Quaternion, typeof(UnityEngine.Quaternion)) as UnityEngine.Quaternion? ?? new UnityEngine.Quaternion();
+		logic_uScriptAct_SetGameObjectRotationQ_Rotation_4 = local_3_UnityEngine_Quaternion;
 		logic_uScriptAct_SetGameObjectRotationQ_uScriptAct_SetGameObjectRotationQ_4.In(logic_uScriptAct_SetGameObjectRotationQ_Target_4, logic_uScriptAct_SetGameObjectRotationQ_Rotation_4, logic_uScriptAct_SetGameObjectRotationQ_CoordinateSystem_4, logic_uScriptAct_SetGameObjectRotationQ_AsOffset_4);
 	}
 
