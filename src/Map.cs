@@ -107,8 +107,7 @@ public class Map : uScriptLogic
         {
             this.local_3_UnityEngine_GameObject_previous = this.local_3_UnityEngine_GameObject;
         }
-        bool flag1 = (this.owner_Connection_8 == null) || (this.m_RegisteredForEvents == false);
-        if (flag1 == true)
+        if ((this.owner_Connection_8 == null) || (this.m_RegisteredForEvents == false))
         {
             this.owner_Connection_8 = this.parentGameObject;
             if (this.owner_Connection_8 != null)

@@ -60,8 +60,7 @@ public class Menu : uScriptLogic
     private void SyncUnityHooks()
     {
         this.SyncEventListeners();
-        bool flag1 = (this.owner_Connection_2 == null) || (this.m_RegisteredForEvents == false);
-        if (flag1 == true)
+        if ((this.owner_Connection_2 == null) || (this.m_RegisteredForEvents == false))
         {
             this.owner_Connection_2 = this.parentGameObject;
             if (this.owner_Connection_2 != null)
