@@ -118,7 +118,7 @@ public class Animal : uScriptLogic
 
     private UnityEngine.Color logic_uScriptAct_PrintText_FontColor_9 = UnityEngine.Color.black;
 
-    public Color Death_Color = new Color(0f, 0f, 0f, 1f);
+    public Color Death_Color = Color.black;
 
     private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_9 = UnityEngine.TextAnchor.MiddleCenter;
 

@@ -13,7 +13,7 @@ public class CheckPoint : uScriptLogic
 	private bool m_RegisteredForEvents = false;
     
 	#region Variables
-	public UnityEngine.Color FinishColor = new Color(0.0f, 0.0f, 0.0f, 1.0f);
+	public UnityEngine.Color FinishColor = UnityEngine.Color.black;
 	
 	private UnityEngine.AudioClip local_16_UnityEngine_AudioClip = default(UnityEngine.AudioClip);
 	

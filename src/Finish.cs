@@ -32,7 +32,7 @@ public class Finish : uScriptLogic
     /// This color is copied into labels 5, 6 and 14 every time they are shown or hidden. The
     /// "Loading..." label keeps its own fixed color.
     /// </summary>
-    public Color FinishColor = new Color( 0.0f, 0.0f, 0.0f, 1.0f );
+    public Color FinishColor = Color.black;
     private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_2 = new uScriptCon_CompareGameObjects();
     private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_2 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_2 = default(UnityEngine.GameObject);
