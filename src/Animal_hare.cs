@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Walks the owner object in an endless loop First → Second → Third → First. Each leg reads the
 /// point's position, turns toward it and moves there. Only the end of a move starts the next leg.
 /// </summary>
-[System.Serializable] [FriendlyNameAttribute("Untitled", "")]
+[System.Serializable] [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]
 public class Animal_hare 
 : uScriptLogic
